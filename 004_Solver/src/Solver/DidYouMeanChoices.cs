@@ -1,0 +1,9 @@
+using System.Collections;
+
+namespace Solver
+{
+    public class DidYouMeanChoices
+    {
+        public ArrayList choices, type, prob;
+    }
+}

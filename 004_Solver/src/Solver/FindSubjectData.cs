@@ -1,0 +1,13 @@
+namespace Solver
+{
+    public class FindSubjectData
+    {
+        internal FindSubjectData()
+        {
+        }
+
+        private void setProperties(string probIn)
+        {
+        }
+    }
+}

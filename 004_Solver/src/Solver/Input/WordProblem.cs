@@ -1,0 +1,12 @@
+namespace Solver.Input
+{
+    public static class WordProblem
+    {
+        public static void InitializeWordProblems()
+        {
+           
+        }
+
+      
+    }
+}

@@ -1,0 +1,10 @@
+namespace Solver.Input
+{
+    internal static class WordProcessor
+    {
+        static WordProcessor()
+        {
+
+        }
+    }
+}

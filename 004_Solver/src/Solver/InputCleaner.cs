@@ -1,0 +1,13 @@
+namespace Solver
+{
+    internal class InputCleaner
+    {
+        public string prob;
+        public InputCleaner()
+        {
+        }
+        public InputCleaner(string probIn)
+        {
+        }
+    }
+}

@@ -1,0 +1,32 @@
+using System.Collections.ObjectModel;
+
+namespace Solver
+{
+    internal class ProbChr
+    {
+        /// <summary>
+        /// BigEndianUnicode puts the high-order byte of each UTF-16 unit first, so index 1 is the
+        /// low-order byte of the first character. For example, "_" (U+005F) encodes as 00 5F and
+        /// gives back "_".
+        /// </summary>
+        internal static string THETA = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("θ")[1]);
+
+        internal static string PI = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("π")[1]);
+
+        internal static string RADICAL = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("√")[1]);
+
+        internal static string QMARK = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("ʔ")[1]);
+
+        internal static string OPENBASE = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("ˑ")[1]);
+
+        internal static string CLOSEBASE = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("ˏ")[1]);
+
+        internal static string DIVISION = char.ConvertFromUtf32((int) System.Text.Encoding.BigEndianUnicode.GetBytes("_")[1]);
+
+        /// <summary>
+        /// These are the single letters treated as variable names. Collection keeps insertion order
+        /// and does not reject duplicates.
+        /// </summary>
+        internal static Collection<char> VARIABLES = new Collection<char>(new[] { 'x', 'y', 'z', 'a', 'b', 'c', 'd', 'm', 'p', 'q', 'r', 't', 'n' });
+    }
+}

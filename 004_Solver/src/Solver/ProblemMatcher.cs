@@ -1,0 +1,10 @@
+namespace Solver
+{
+    internal class ProblemMatcher
+    {
+        public string str;
+        public ProblemMatcher(string prob)
+        {
+        }
+    }
+}
