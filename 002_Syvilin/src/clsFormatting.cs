@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using Solver;
 
-using Fprint;
 
 namespace Syvilin
 {

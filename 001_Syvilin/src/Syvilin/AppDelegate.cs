@@ -19,5 +19,19 @@ namespace Syvilin
         private void HandleCallback(object o)
         {}
 
+        /// <summary>
+        /// Makes the bridge's requests reach the page's handlers, then shows the root controller.
+        /// </summary>
+        public override bool FinishedLaunching(UIApplication app, NSDictionary options)
+        {
+            NSUrlProtocol.RegisterClass(new ObjCRuntime.Class(typeof(zenbenia.AppProtocolHandler)));
+
+            window = new UIWindow(UIScreen.MainScreen.Bounds);
+            viewController = new MWViewController();
+            window.RootViewController = viewController;
+            window.MakeKeyAndVisible();
+            return true;
+        }
+
     }
 }

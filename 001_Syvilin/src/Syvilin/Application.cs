@@ -15,5 +15,21 @@ namespace Syvilin
 			// you can specify it here.
 			UIApplication.Main (args, null, "AppDelegate");
 		}
+
+		/// <summary>
+		/// True when the network can be reached.
+		/// </summary>
+		public static bool GetNetworkStatus ()
+		{
+			return Reachability.IsNetworkAvailable ();
+		}
+
+		/// <summary>
+		/// A new globally unique id, as text.
+		/// </summary>
+		public static string GetGUID ()
+		{
+			return Guid.NewGuid ().ToString ();
+		}
 	}
 }

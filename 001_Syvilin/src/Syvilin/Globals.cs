@@ -27,8 +27,13 @@ namespace Syvilin
 
         public static SyvilinUser user
         {
+            get
+            {
+                return currentUser;
+            }
             set
             {
+                currentUser = value;
             }
         }
 
@@ -36,8 +41,13 @@ namespace Syvilin
 
         public static string subject
         {
+            get
+            {
+                return currentSubject;
+            }
             set
             {
+                currentSubject = value;
             }
         }
 
@@ -45,8 +55,13 @@ namespace Syvilin
 
         public static SyvilinProblem problem
         {
+            get
+            {
+                return currentProblem;
+            }
             set
             {
+                currentProblem = value;
             }
         }
 
@@ -54,15 +69,27 @@ namespace Syvilin
 
         public static ArrayList pagestack
         {
+            get
+            {
+                return pageStackList;
+            }
             set
             {
+                pageStackList = value;
             }
         }
 
+        private static Syvilin.clsFormatting currentFormatting;
+
         public static Syvilin.clsFormatting formatting
         {
+            get
+            {
+                return currentFormatting;
+            }
             set
             {
+                currentFormatting = value;
             }
         }
 
@@ -70,6 +97,10 @@ namespace Syvilin
 
         public static bool hasSubscription
         {
+            get
+            {
+                return subscriptionActive;
+            }
             set
             {
                 subscriptionActive = value;
@@ -84,6 +115,10 @@ namespace Syvilin
 
         public static Dictionary<string, SKProduct> products
         {
+            get
+            {
+                return productList;
+            }
             set
             {
                 productList = value;

@@ -35,6 +35,14 @@ namespace Syvilin
 		
 		#region Override Methods
 		/// <summary>
+		/// The page is the whole view.
+		/// </summary>
+		public override void LoadView()
+		{
+			View = new UIWebView(UIScreen.MainScreen.Bounds);
+		}
+
+		/// <summary>
 		/// The product request and the bridge setup both need the web view cast from View, so it
 		/// must be set first.
 		/// </summary>
@@ -103,6 +111,8 @@ namespace Syvilin
 			dispatcher.AddEventHandler(EventName.loadSolution, loadSolution);
 			dispatcher.AddEventHandler(EventName.viewSteps, viewSteps);
 			dispatcher.AddEventHandler(EventName.purchase, purchase);
+			dispatcher.AddEventHandler(EventName.confirmDialog, confirmDialog);
+			dispatcher.AddEventHandler(EventName.alertDialog, alertDialog);
 
 			// Subscribed before the page loads, so loadFinished runs for the first load.
 			uiWebView.LoadFinished += loadFinished;
@@ -157,7 +167,7 @@ namespace Syvilin
 				"if (typeof ___glossary___1.displayGlossaryDefinition !== undefined) return true; " +
 				"console.log('typeof ___glossary___1.displayGlossaryDefinition false'); " +
 				"return false; };" +
-				"if (!checkCoObjectExists()) { c = createClosure(checkCoObjectExists) = function() {" +
+				"if (!checkCoObjectExists()) { c = function() {" +
 				"if (checkCoObjectExists()) { " +
 				"glossary = ___glossary___1; " +
 				"console.log('coGlossary object created'); } " +

@@ -127,7 +127,7 @@ namespace Syvilin
 					folders = (Collection<SyvilinFolder>)e.Result;
 					completed = true;
 				};
-			svc.getAllFoldersByUserIDAsync(plngUserID);
+			svc.getAllFoldersByUserIDAsync(plngUserID, RefDataSvc.FolderTypes.Folder);
 
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 			return folders;
@@ -146,7 +146,7 @@ namespace Syvilin
 				folders = (Collection<SyvilinFolder>)e.Result;
 				completed = true;
 			};
-			svc.getAllFoldersByStudentIDAsync(plngStudentID);
+			svc.getAllFoldersByStudentIDAsync(plngStudentID, RefDataSvc.FolderTypes.Folder);
 			
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 			return folders;
@@ -169,7 +169,7 @@ namespace Syvilin
 				folders = (Collection<SyvilinFolder>)e.Result;
 				completed = true;
 			};
-			svc.getFoldersByUserIDAsync(plngUserID, mode);
+			svc.getFoldersByUserIDAsync(plngUserID, (RefDataSvc.FolderTypes)System.Enum.Parse(typeof(RefDataSvc.FolderTypes), mode, true));
 			
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 
@@ -189,7 +189,7 @@ namespace Syvilin
 				folders = (Collection<SyvilinFolder>)e.Result;
 				completed = true;
 			};
-			svc.getFoldersByFolderIDAsync(plngFolderID);
+			svc.getFoldersByFolderIDAsync(plngFolderID, RefDataSvc.FolderTypes.Folder);
 			
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 			

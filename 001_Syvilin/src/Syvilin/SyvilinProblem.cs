@@ -116,7 +116,7 @@ namespace Syvilin
 					problems = (Collection<SyvilinProblem>)e.Result;
 					completed = true;
 				};
-			svc.getMobileProblemsByUserIDAsync(plngUserID);
+			svc.getMobileProblemsByUserIDAsync(plngUserID, 1, int.MaxValue);
 			
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 			
@@ -137,7 +137,7 @@ namespace Syvilin
 					problems = (Collection<SyvilinProblem>)e.Result;
 					completed = true;
 				};
-			svc.getMobileProblemsByFolderIDAsync(plngFolderID);
+			svc.getMobileProblemsByFolderIDAsync(plngFolderID, 1, int.MaxValue);
 			
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 			

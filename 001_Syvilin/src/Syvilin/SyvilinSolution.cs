@@ -76,7 +76,7 @@ namespace Syvilin
 				solutions = (Collection<SyvilinSolution>)e.Result;
 				completed = true;
 			};
-			svc.getMobileSolutionsByUserIDAsync(plngUserID);
+			svc.getMobileSolutionsByUserIDAsync(plngUserID, 1, int.MaxValue);
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 			return solutions;
 		}

@@ -146,7 +146,7 @@ namespace Syvilin
 				user = (SyvilinUser)e.Result;
 				completed = true;
 			};
-			svc.getUserByEmailPasswordAsync(strEmail, strPassword, deviceId, appMode);
+			svc.getUserByEmailPasswordAsync(strEmail, strPassword);
 			
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 
@@ -200,7 +200,7 @@ namespace Syvilin
 				user = (SyvilinUser)e.Result;
 				completed = true;
 			};
-			svc.getUserByFBIDAsync(FBID, deviceId);
+			svc.getUserByFBIDAsync(System.Convert.ToInt64(FBID));
 			
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 			return user;
@@ -221,7 +221,7 @@ namespace Syvilin
 				user.CRUDtype = CRUDtype.Update;
 				completed = true;
 			};
-			svc.refreshSubscriptionAsync(user, enddate);
+			svc.refreshSubscriptionAsync(user.MWuserID);
 			
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 		}
@@ -237,7 +237,7 @@ namespace Syvilin
 			{
 				completed = true;
 			};
-			svc.cancelSubscriptionAsync(this);
+			svc.cancelSubscriptionAsync(this.MWuserID);
 
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 		}

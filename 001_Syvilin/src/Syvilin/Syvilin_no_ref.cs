@@ -2,8 +2,6 @@ using System;
 using System.Data.Common;
 using Syvilin;
 using System.ServiceModel;
-using Mono.Data.Sqlite;
-using System.Json;
 
 namespace Syvilin
 {
