@@ -28,6 +28,9 @@ namespace Syvilin
      }
 
      public clsFormatting(string[] _gGlossaryText) {
+         gGlossaryText = _gGlossaryText;
+         gGlossaryTextOrdered.AddRange(_gGlossaryText);
+         gGlossaryTextOrdered.Sort(StringComparer.OrdinalIgnoreCase);
      }
 
      public void SetProductName(ref ProductName getP, ref bool setP)

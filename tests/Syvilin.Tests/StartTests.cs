@@ -11,7 +11,7 @@ namespace Syvilin.Tests
 	public class StartTests
 	{
 		[Fact]
-		public void StartLoadsThePageRegistersSwipesAndRequestsTheProducts()
+		public void StartLoadsThePageRegistersSwipesAndGetsTheProducts()
 		{
 			var output = App.Run();
 
@@ -19,8 +19,8 @@ namespace Syvilin.Tests
 			Assert.Contains("script: createClosure = function(f)", output);
 			var directions = App.Controller.View.GestureRecognizers.OfType<UISwipeGestureRecognizer>().Select(r => r.Direction);
 			Assert.Equal(new[] { UISwipeGestureRecognizerDirection.Up, UISwipeGestureRecognizerDirection.Right }, directions);
-			foreach (var id in new[] { "bronzepass", "bronzerenewal", "silverpass", "silverrenewal" })
-				Assert.Contains("com.cte.syvilin." + id, output);
+			Assert.Equal(new[] { "bronzepass", "bronzerenewal", "silverpass", "silverrenewal" }.Select(id => "com.cte.syvilin." + id),
+				Globals.products.Keys.OrderBy(id => id));
 		}
 
 		[Fact]

@@ -25,6 +25,8 @@ namespace Syvilin
         public override bool FinishedLaunching(UIApplication app, NSDictionary options)
         {
             NSUrlProtocol.RegisterClass(new ObjCRuntime.Class(typeof(zenbenia.AppProtocolHandler)));
+            // The glossary shipped with the app, one "term|definition" a line.
+            Globals.formatting = new clsFormatting(System.IO.File.ReadAllLines(NSBundle.MainBundle.PathForResource("www/glossary", "txt")));
 
             window = new UIWindow(UIScreen.MainScreen.Bounds);
             viewController = new MWViewController();

@@ -146,6 +146,7 @@ namespace Syvilin
             account.Username = username;
             AccountStore store;
             store = AccountStore.Create();
+            store.Save(account, "Syvilin");
         }
 
         public static void register(int userid)

@@ -7,13 +7,13 @@ namespace Syvilin
 {
 	/// <summary>
 	/// Asks the App Store for products and buys them; it answers with notifications: the products
-	/// found, keyed by id, and each finished payment transaction under "transaction".
+	/// found, keyed by id, and each finished (purchased or failed) payment transaction under
+	/// "transaction".
 	/// </summary>
 	public class InAppPurchaseManager : SKProductsRequestDelegate
 	{
 		public const string ProductsFetchedNotification = "InAppPurchaseManagerProductsFetchedNotification";
-		public const string TransactionSucceededNotification = "InAppPurchaseManagerTransactionSucceededNotification";
-		public const string TransactionFailedNotification = "InAppPurchaseManagerTransactionFailedNotification";
+		public const string TransactionFinishedNotification = "InAppPurchaseManagerTransactionFinishedNotification";
 
 		TransactionObserver observer;
 
@@ -43,10 +43,10 @@ namespace Syvilin
 			SKPaymentQueue.DefaultQueue.AddPayment(SKPayment.CreateFrom(product));
 		}
 
-		void FinishTransaction(SKPaymentTransaction transaction, string notification)
+		void FinishTransaction(SKPaymentTransaction transaction)
 		{
 			SKPaymentQueue.DefaultQueue.FinishTransaction(transaction);
-			NSNotificationCenter.DefaultCenter.PostNotification(NSNotification.FromName(notification, this,
+			NSNotificationCenter.DefaultCenter.PostNotification(NSNotification.FromName(TransactionFinishedNotification, this,
 				NSDictionary.FromObjectAndKey(transaction, new NSString("transaction"))));
 		}
 
@@ -63,10 +63,8 @@ namespace Syvilin
 			{
 				foreach (var transaction in transactions)
 				{
-					if (transaction.TransactionState == SKPaymentTransactionState.Purchased)
-						manager.FinishTransaction(transaction, TransactionSucceededNotification);
-					else if (transaction.TransactionState == SKPaymentTransactionState.Failed)
-						manager.FinishTransaction(transaction, TransactionFailedNotification);
+					if (transaction.TransactionState == SKPaymentTransactionState.Purchased || transaction.TransactionState == SKPaymentTransactionState.Failed)
+						manager.FinishTransaction(transaction);
 				}
 			}
 		}

@@ -226,6 +226,27 @@ namespace Syvilin
 			DataSvcHelper.WaitForCompletion(svc, ref completed);
 		}
 
+		/// <summary>
+		/// The service's answer to a forgotten password, for the user to read; null on a timeout.
+		/// </summary>
+		public static string forgotPassword(string strEmail)
+		{
+			DataSvcClient svc = new DataSvcClient();
+			var completed = false;
+			string message = null;
+
+			svc.forgotPasswordCompleted +=
+				(sender, e) =>
+			{
+				message = e.Result;
+				completed = true;
+			};
+			svc.forgotPasswordAsync(strEmail);
+
+			DataSvcHelper.WaitForCompletion(svc, ref completed);
+			return message;
+		}
+
 		public void cancelSubscription()
 		{
 			DataSvcClient svc = new DataSvcClient();
