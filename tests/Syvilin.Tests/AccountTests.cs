@@ -46,8 +46,9 @@ namespace Syvilin.Tests
 			user.FBID = DateTime.Now.Ticks;
 			user.save();
 
-			var output = Run(Request("signInFB", new { fbid = user.FBID.ToString() }));
+			var output = Run(Request("signInFB", new { fbid = "1" }), Request("signInFB", new { fbid = user.FBID.ToString() }));
 
+			Assert.Contains("alert: Syvilin: No account uses this Facebook id.", output);
 			Assert.Equal(user.MWuserID, (int)Answer(output, "signInFBResult")["id"]);
 			Assert.Equal(user.MWuserID, Globals.user.MWuserID);
 		}
