@@ -108,8 +108,7 @@ namespace Syvilin
         }
 
         /// <summary>
-        /// In-app products keyed by string, filled from outside through the write-only products
-        /// setter.
+        /// In-app products keyed by product id, filled from outside through the products setter.
         /// </summary>
         private static Dictionary<string, SKProduct> productList;
 
