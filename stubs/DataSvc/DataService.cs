@@ -35,7 +35,8 @@ namespace DataSvc
 		/// </summary>
 		static T[] Page<T>(IEnumerable<T> rows, int startrow, int endrow)
 		{
-			return rows.Reverse().Skip(Math.Max(startrow, 1) - 1).Take(Math.Max(endrow - Math.Max(startrow, 1) + 1, 0)).ToArray();
+			int first = Math.Max(startrow, 1);
+			return rows.Reverse().Skip(first - 1).Take(Math.Max(endrow - first + 1, 0)).ToArray();
 		}
 
 		/// <summary>

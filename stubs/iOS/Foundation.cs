@@ -30,9 +30,7 @@ namespace Foundation
 		// The host has one thread of its own: work meant for the main thread runs at once.
 		public void InvokeOnMainThread(Action action) { action(); }
 
-		public void Dispose() { Dispose(true); }
-
-		protected virtual void Dispose(bool disposing) { }
+		public void Dispose() { }
 	}
 
 	public class NSString : NSObject
@@ -48,8 +46,6 @@ namespace Foundation
 		public override int GetHashCode() { return value == null ? 0 : value.GetHashCode(); }
 
 		public static implicit operator string(NSString str) { return str?.value; }
-
-		public static explicit operator NSString(string str) { return new NSString(str); }
 
 		public CoreGraphics.CGSize DrawString(CoreGraphics.CGPoint point, UIKit.UIFont font) { return UIKit.UIStringDrawing.StringSize(value, font); }
 	}

@@ -13,37 +13,29 @@ namespace SystemConfiguration
 	{
 		TransientConnection = 1,
 		Reachable = 2,
-		ConnectionRequired = 4,
-		IsLocalAddress = 65536,
-		IsDirect = 131072
+		ConnectionRequired = 4
 	}
 
 	public class NetworkReachability : NSObject
 	{
 		public delegate void Notification(NetworkReachabilityFlags flags);
 
-		readonly IPAddress address;
-		Notification notification;
-
-		public NetworkReachability(IPAddress ip) { address = ip; }
+		// Only the default route (0.0.0.0) is asked for: it is reachable when an interface other
+		// than loopback is up.
+		public NetworkReachability(IPAddress ip) { }
 
 		/// <summary>
 		/// For tests only: while true no interface is up.
 		/// </summary>
 		public static bool NetworkDown { get; set; }
 
-		public bool SetNotification(Notification callback)
-		{
-			notification = callback;
-			return true;
-		}
+		// The network's state is read at each TryGetFlags; no change is announced.
+		public bool SetNotification(Notification callback) { return true; }
 
 		public bool TryGetFlags(out NetworkReachabilityFlags flags)
 		{
 			flags = 0;
-			if (IPAddress.IsLoopback(address))
-				flags = NetworkReachabilityFlags.Reachable | NetworkReachabilityFlags.IsLocalAddress | NetworkReachabilityFlags.IsDirect;
-			else if (!NetworkDown && NetworkInterface.GetAllNetworkInterfaces().Any(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback))
+			if (!NetworkDown && NetworkInterface.GetAllNetworkInterfaces().Any(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback))
 				flags = NetworkReachabilityFlags.Reachable;
 			return true;
 		}
