@@ -15,7 +15,7 @@ namespace Syvilin.Tests
 		{
 			var output = App.Run();
 
-			Assert.Matches(@"page: .*www/syvilin\.html", output);
+			Assert.Matches(@"page: file:///.*www/syvilin\.html", output);
 			Assert.Contains("script: createClosure = function(f)", output);
 			var directions = App.Controller.View.GestureRecognizers.OfType<UISwipeGestureRecognizer>().Select(r => r.Direction);
 			Assert.Equal(new[] { UISwipeGestureRecognizerDirection.Up, UISwipeGestureRecognizerDirection.Right }, directions);

@@ -148,7 +148,7 @@ namespace Syvilin
 		
 		private void loadURL(string url)
 		{
-		    NSUrl nsurl = NSUrl.FromString(url);
+		    NSUrl nsurl = NSUrl.FromFilename(url);
 	        uiWebView.LoadRequest(new NSUrlRequest(nsurl));
 		}
 
@@ -169,7 +169,7 @@ namespace Syvilin
 				"console.log('typeof glossary'); return false; }" +
 				"console.log('typeof glossary not undefined'); " +
 				"console.log('typeof ___glossary___1 '); " +
-				"if (typeof ___glossary___1.displayGlossaryDefinition !== undefined) return true; " +
+				"if (typeof ___glossary___1.displayGlossaryDefinition !== 'undefined') return true; " +
 				"console.log('typeof ___glossary___1.displayGlossaryDefinition false'); " +
 				"return false; };" +
 				"if (!checkCoObjectExists()) { c = function() {" +
