@@ -9,7 +9,7 @@ namespace Syvilin
     }
 
     /// <summary>
-    /// Name is never set by the constructors, yet DrawString builds the UIFont from Name.
+    /// Name is never set by the constructors; DrawString builds the UIFont from FontFamily.
     /// </summary>
     public class MWFont
     {

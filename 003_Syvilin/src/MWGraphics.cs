@@ -152,9 +152,9 @@ namespace Syvilin
             // create brush with text color
             _Graphics.SetFillColor(pBrush.Color.R / 255.0f, pBrush.Color.G / 255.0f, pBrush.Color.B / 255.0f, 1.0f);
 
-            UIFont lFont = UIFont.FromName(pFont.Name, pFont.Size);
+            UIFont lFont = UIFont.FromName(pFont.FontFamily, pFont.Size);
             // With size 49 and offset 0.5, this measures with 49 + 2.5 - 1 = 50.5 points.
-            UIFont lFontBigger = UIFont.FromName(pFont.Name, pFont.Size + ((FontOffset * 5) - 1)); // The -1 is to make sure this fits within the buff that will be used to go back and replace this.
+            UIFont lFontBigger = UIFont.FromName(pFont.FontFamily, pFont.Size + ((FontOffset * 5) - 1)); // The -1 is to make sure this fits within the buff that will be used to go back and replace this.
 
             // The measured size and oldLoc are not used for drawing.
             var stringSize = pString.StringSize(lFontBigger);
@@ -215,13 +215,12 @@ namespace Syvilin
             // centre alone.
             center = new CGPoint(pX + pWidth / 2, pY + pHeight / 2);
 
-            // Moving to the centre first makes the stroke include a line from the centre to the
-            // arc start.
-            _Graphics.MoveTo(center.X, center.Y);
+            // Moving to the arc start keeps a line from the centre out of the stroke.
+            _Graphics.MoveTo(center.X + pWidth / 2 * (float)Math.Cos(pStartAngle * Math.PI / 180), center.Y + pWidth / 2 * (float)Math.Sin(pStartAngle * Math.PI / 180));
 
-            // Core Graphics has the coordinate system which is flipped upside down so the start angle and sweep angle need to be
-            // reversed to get the correct arc to draw
-            _Graphics.AddArc(center.X, center.Y, pWidth / 2, pSweepAngle * ((float)Math.PI / 180), pStartAngle * ((float)Math.PI / 180), false);
+            // The context is flipped so Y grows downward, so increasing angles turn clockwise as the
+            // sweep does; the arc ends at the start angle plus the sweep.
+            _Graphics.AddArc(center.X, center.Y, pWidth / 2, pStartAngle * ((float)Math.PI / 180), (pStartAngle + pSweepAngle) * ((float)Math.PI / 180), false);
 
             _Graphics.DrawPath(CGPathDrawingMode.Stroke);
         }
@@ -300,7 +299,7 @@ namespace Syvilin
             _Graphics.SetLineWidth(pPen.Width);
             _Graphics.MoveTo(pPoints[0].X, pPoints[0].Y);
 
-            // Points must be four here: with exactly three, reading pPoints[3] is out of range.
+            // With three points the third is both the second control point and the end.
             if (pPoints.Length == 3 || pPoints.Length == 4)
             {
                 // According to iOS' documentation: "The coordinate system is flipped upside down" so the control points/starting
@@ -308,14 +307,14 @@ namespace Syvilin
                 // than (C# use) points on the curve. With 4 points two play around with
                 // it may be possible to simulate C#' CGraphics DrawCurve using iOS' spline.
                 Console.WriteLine("DrawCurve: Spline using 3-4 pts");
-                _Graphics.AddCurveToPoint(pPoints[1].X, pPoints[1].Y, pPoints[2].X, pPoints[2].Y, pPoints[3].X, pPoints[3].Y);
+                _Graphics.AddCurveToPoint(pPoints[1].X, pPoints[1].Y, pPoints[2].X, pPoints[2].Y, pPoints[pPoints.Length - 1].X, pPoints[pPoints.Length - 1].Y);
             }
             else
             {
                 // Draw a straight line as this could only me, by definition, a 2 piont spline!
                 Console.WriteLine("DrawCurve: Line from pts: " + pPoints.Length);
-                // Needs at least two points; a single point makes pPoints[1] out of range.
-                _Graphics.AddLineToPoint(pPoints[1].X, pPoints[1].Y);
+                // A single point draws a line to itself.
+                _Graphics.AddLineToPoint(pPoints[pPoints.Length - 1].X, pPoints[pPoints.Length - 1].Y);
             }
 
             _Graphics.StrokePath();
@@ -328,7 +327,7 @@ namespace Syvilin
             _Graphics.ScaleCTM(1, -1);
 
             // normal image drawing
-            _Graphics.DrawImage(new CGRect(pX, -pY, pWidth, pHeight), pBitmap.Bitmap.CGImage);
+            _Graphics.DrawImage(new CGRect(pX, -(pY + pHeight), pWidth, pHeight), pBitmap.Bitmap.CGImage);
 
             _Graphics.RestoreState();
         }

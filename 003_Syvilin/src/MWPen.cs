@@ -2,7 +2,7 @@ namespace Syvilin
 {
     /// <summary>
     /// Stroke colour and width. DrawLine and the other stroke methods read Color, so a pen built
-    /// from a brush has a null Color.
+    /// from a solid brush takes the brush's colour.
     /// </summary>
     public class MWPen
     {
@@ -45,6 +45,7 @@ namespace Syvilin
         public MWPen(MWSolidBrush pBrush, float pWidth)
         {
             _Brush = pBrush;
+            _Color = pBrush.Color;
             _Width = pWidth;
         }
 
