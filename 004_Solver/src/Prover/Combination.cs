@@ -109,7 +109,7 @@ namespace Prover
                     int scan = 0;
                         
                     // The scan skips indices already in done, taken modulo the number of types.
-                    while(found != ePos)
+                    while(found != ePos + 1)
                     {
                         int z = scan % types.Count;
                         if (!done.Contains(z))
@@ -127,15 +127,14 @@ namespace Prover
 
                         done.Add(chosen);
                         remaining = remaining - (ePos)*(divisor);
-                        // The same array is yielded once per position, so a consumer that keeps it
-                        // sees later positions filled in afterwards.
-                        yield return result;
                     }
                     // done is cleared after every position, so an index taken at one position can
                     // be chosen again at the next.
                     done.Clear();
 
                 }
+                // Yielded once every position is filled.
+                yield return result;
             } //for (int i = 0; i < num_sol; ++i) 
         }
     }
@@ -154,24 +153,25 @@ namespace Prover
             {
                 target.Add(add);
 
+                // Collects every element below add plus the first one that is not below it, once
+                // per pivot, so each pass below works on what the previous pass left.
+                target = new SortedSet<T>();
+                foreach (T each in enumer)
+                {
+
+                    if (each.CompareTo(add) < 0)
+                    {
+                        target.Add(each);
+                    }
+                    else
+                    {
+                        target.Add(each);
+                        break;
+                    }
+                }//foreach (T each in enumer) 
+
                 while (true)
                 {
-                    // Collects every element below add plus the first one that is not below it.
-                    target = new SortedSet<T>();
-                    foreach (T each in enumer)
-                    {
-
-                        if (each.CompareTo(add) < 0)
-                        {
-                            target.Add(each);
-                        }
-                        else
-                        {
-                            target.Add(each);
-                            break;
-                        }
-                    }//foreach (T each in enumer) 
-
                     if (n - target.Count - 1 > 0)
                     {
                         SortedSet<T> mine = new SortedSet<T>();

@@ -31,7 +31,7 @@ namespace Prover
             // each parameter it takes.
             var mis = typeof(Reason).GetMethods(BindingFlags.Static | BindingFlags.Public);           
             // One stopwatch per rule name; overloads share a name and therefore share a stopwatch.
-            profile = mis.ToDictionary(k => k.Name, v => new Stopwatch());
+            profile = mis.Select(m => m.Name).Distinct().ToDictionary(k => k, v => new Stopwatch());
             foreach (var info in mis)
             {
                 int c = info.GetParameters().Length;

@@ -149,13 +149,14 @@ namespace Prover
         }
         public static void ProveCongruentAngleByMeasure(Prover pd, StmAngleMeasureWithoutShapes a, StmAngleMeasureWithoutShapes b)
         {
-            // Two angles with measures of the same kind are declared congruent; the measures are
-            // not compared here.
-            pd.addStatment(new StmNonReflexiveCongruentAngles(a.angle, b.angle));
+            // Two angles with equal measures of the same kind are declared congruent.
+            if (a.measure.Equals(b.measure))
+                pd.addStatment(new StmNonReflexiveCongruentAngles(a.angle, b.angle));
         }
         public static void ProveCongruentAngleByMeasure(Prover pd, StmAngleMeasureWithShapes a, StmAngleMeasureWithShapes b)
         {
-            pd.addStatment(new StmNonReflexiveCongruentAngles(a.angle, b.angle));
+            if (a.measure.Equals(b.measure))
+                pd.addStatment(new StmNonReflexiveCongruentAngles(a.angle, b.angle));
         }
         public static void ProveCongruentAngleByMeasure(Prover pd, StmAngleMeasureNumber a, StmAngleMeasureNumber b)
         {
@@ -171,13 +172,14 @@ namespace Prover
         }
         public static void ProveCongruentSegmentByMeasure(Prover pd, StmSegmentMeasureWithoutShapes a, StmSegmentMeasureWithoutShapes b)
         {
-            // Two segments with measures of the same kind are declared congruent; the measures are
-            // not compared here.
-            pd.addStatment(new StmNonReflexiveCongruentSegments(a.segment, b.segment));
+            // Two segments with equal measures of the same kind are declared congruent.
+            if (a.measure.Equals(b.measure))
+                pd.addStatment(new StmNonReflexiveCongruentSegments(a.segment, b.segment));
         }
         public static void ProveCongruentSegmentByMeasure(Prover pd, StmSegmentMeasureWithShapes a, StmSegmentMeasureWithShapes b)
         {
-            pd.addStatment(new StmNonReflexiveCongruentSegments(a.LineSegment, b.LineSegment));
+            if (a.measure.Equals(b.measure))
+                pd.addStatment(new StmNonReflexiveCongruentSegments(a.LineSegment, b.LineSegment));
         }
         public static void ProveCongruentSegmentByMeasure(Prover pd, StmSegmentMeasureNumber a, StmSegmentMeasureNumber b)
         {
@@ -253,9 +255,9 @@ namespace Prover
         }
         public static void IsSquare(Prover pd, StmIsSquare square)
         {
-            // Adds a square statement on the same shape, which addStatment merges with the
-            // existing one.
-            pd.addStatment(new StmIsSquare(square.shape));
+            // A square is both a rhombus and a rectangle.
+            pd.addStatment(new StmIsRhombus(square.shape));
+            pd.addStatment(new StmIsRectangle(square.shape));
         }
         public static void ProveParallelogramByDef(Prover pd, StmParallel par1, StmParallel par2)
         {
@@ -354,18 +356,21 @@ namespace Prover
 
         public static void Prove45_45_90(Prover pd, StmRightTriangle rt, StmAngleMeasureNumber angleA, StmAngleMeasureNumber angleB)
         {
-            // Only the right-triangle fact is restated; the angle measure arguments are not read.
-            pd.addStatment(new StmRightTriangle(rt.shape));
+            // A right triangle with two angles of 45 is a 45-45-90 triangle.
+            if (angleA.measure.number == 45 && angleB.measure.number == 45)
+                pd.addStatment(new StmIs45_45_90Triangle(rt.shape));
         }
 
         public static void Prove45_45_90(Prover pd, StmRightTriangle rt, StmIsoscelesTriangle it)
         {
-            pd.addStatment(new StmRightTriangle(rt.shape));
+            if (rt.shape.Equals(it.shape))
+                pd.addStatment(new StmIs45_45_90Triangle(rt.shape));
         }
 
         public static void Prove30_60_90(Prover pd, StmRightTriangle rt, StmAngleMeasureNumber angleA, StmAngleMeasureNumber angleB)
         {
-            pd.addStatment(new StmRightTriangle(rt.shape));
+            if (System.Math.Min(angleA.measure.number, angleB.measure.number) == 30 && System.Math.Max(angleA.measure.number, angleB.measure.number) == 60)
+                pd.addStatment(new StmIs30_60_90Triangle(rt.shape));
         }
 
         /// <summary>

@@ -27,9 +27,8 @@ namespace Solver
 
         public void removeLastProofStep()
         {
-            // Throws when there are no steps; Remove deletes the first equal entry, which may not
-            // be the last one if a step appears twice.
-            _proofSteps.Remove(_proofSteps[_proofSteps.Count - 1]);
+            // Throws when there are no steps.
+            _proofSteps.RemoveAt(_proofSteps.Count - 1);
         }
 
     }

@@ -5,15 +5,16 @@ namespace Solver
     internal class ProbChr
     {
         /// <summary>
+        /// THETA, PI and RADICAL are the symbols themselves. For the markers below,
         /// BigEndianUnicode puts the high-order byte of each UTF-16 unit first, so index 1 is the
         /// low-order byte of the first character. For example, "_" (U+005F) encodes as 00 5F and
         /// gives back "_".
         /// </summary>
-        internal static string THETA = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("θ")[1]);
+        internal static string THETA = "θ";
 
-        internal static string PI = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("π")[1]);
+        internal static string PI = "π";
 
-        internal static string RADICAL = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("√")[1]);
+        internal static string RADICAL = "√";
 
         internal static string QMARK = char.ConvertFromUtf32((int)System.Text.Encoding.BigEndianUnicode.GetBytes("ʔ")[1]);
 

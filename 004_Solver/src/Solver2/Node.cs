@@ -67,7 +67,7 @@ namespace Solver2
             {
                 // Opens details.tex in append mode, so each assignment adds to the file instead of
                 // replacing it.
-                StreamWriter sw = new StreamWriter(Expression.MyDocumentsDirectory() + "details.tex", true);
+                using StreamWriter sw = new StreamWriter(Expression.MyDocumentsDirectory() + "details.tex", true);
                 foreach (object o in value)
                 {
                     if (o is Func<int, object, int>)
@@ -82,7 +82,7 @@ namespace Solver2
                         if (o is Node)
                         {
                             Node bo2 = o as Node;
-                            sw.WriteLine(@"\color{red}{0}\color{black}",
+                            sw.WriteLine(@"\color{{red}}{0}\color{{black}}",
                                          bo2.ToMathML(0));
                         }
                         else
@@ -154,11 +154,11 @@ namespace Solver2
             cos2goal = new Exponentiation(new Trig(Trig.TrigFuncType.Cos, "θ"), 2),
             tan2start = new Subtraction(new Exponentiation(new Trig(Trig.TrigFuncType.Sec, "θ"), 2), new Constant("1")),
             tan2goal = new Exponentiation(new Trig(Trig.TrigFuncType.Tan, "θ"), 2),
-            csc2start = new Subtraction(new Exponentiation(new Trig(Trig.TrigFuncType.Cot, "θ"), 2), new Constant("1")),
+            csc2start = new Addition(new Constant("1"), new Exponentiation(new Trig(Trig.TrigFuncType.Cot, "θ"), 2)),
             csc2goal = new Exponentiation(new Trig(Trig.TrigFuncType.Csc, "θ"), 2),
-            sec2start = new Subtraction(new Constant("1"), new Exponentiation(new Trig(Trig.TrigFuncType.Tan, "θ"), 2)),
+            sec2start = new Addition(new Constant("1"), new Exponentiation(new Trig(Trig.TrigFuncType.Tan, "θ"), 2)),
             sec2goal = new Exponentiation(new Trig(Trig.TrigFuncType.Sec, "θ"), 2),
-            cot2start = new Subtraction(new Constant("1"), new Exponentiation(new Trig(Trig.TrigFuncType.Csc, "θ"), 2)),
+            cot2start = new Subtraction(new Exponentiation(new Trig(Trig.TrigFuncType.Csc, "θ"), 2), new Constant("1")),
             cot2goal = new Exponentiation(new Trig(Trig.TrigFuncType.Cot, "θ"), 2);
 
         #endregion
@@ -245,9 +245,9 @@ namespace Solver2
 
         private static void AddToStepHolder(StepHolder sh, Node n, int depth)
         {
-            // The set holds this holder's nodes plus n; an accumulator that shares any of them is
-            // skipped.
-            HashSet<Node> sh_nodes = new HashSet<Node>(sh.Nodes) { n };
+            // The set holds this holder's nodes; an accumulator must hold n, and one that shares any
+            // of them is skipped.
+            HashSet<Node> sh_nodes = new HashSet<Node>(sh.Nodes);
 
             foreach (StepHolder shs in sh.accumulators)
             {

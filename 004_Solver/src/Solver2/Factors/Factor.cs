@@ -90,7 +90,7 @@ namespace Solver2.Factors
             ////In this if branch we will try to find strict like-ness matches. 
             if (mo.Empty)
             {
-                if ((matchPart ? mo.MatchedPart.Like(source) : mo.MatchedPart.Equals(source)))
+                if ((matchPart ? Like(source) : Equals(source)))
                 {
                     yield return m;
                     // A direct hit ends the search here; child matches are not tried.

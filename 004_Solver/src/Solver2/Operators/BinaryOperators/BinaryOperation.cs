@@ -141,14 +141,14 @@ namespace Solver2.Operators.BinaryOperators
             return (this * ((Addition)(this
                 .SubstituteEquivalents(OnePlusCot2, Csc2, 0)
                 .SubstituteEquivalents(OnePlusCot2, Csc2, 1)
-                .SubstituteEquivalents(Csc2MinusCot2, OnePlusCot2, 0)
-                .SubstituteEquivalents(Csc2MinusCot2, OnePlusCot2, 1)
-                .SubstituteEquivalents(Sec2MinusTan2, Tan2PlusOne, 0)
-                .SubstituteEquivalents(Sec2MinusTan2, Tan2PlusOne, 1)
+                .SubstituteEquivalents(Csc2MinusCot2, Constant.One, 0)
+                .SubstituteEquivalents(Csc2MinusCot2, Constant.One, 1)
+                .SubstituteEquivalents(Sec2MinusTan2, Constant.One, 0)
+                .SubstituteEquivalents(Sec2MinusTan2, Constant.One, 1)
                 .SubstituteEquivalents(Sec2MinusOne, Tan2, 0)
                 .SubstituteEquivalents(Sec2MinusOne, Tan2, 1)
-                .SubstituteEquivalents(Sec2MinusOne, Csc2MinusOne, 0)
-                .SubstituteEquivalents(Sec2MinusOne, Csc2MinusOne, 1)
+                .SubstituteEquivalents(Sec2MinusOne, Tan2, 0)
+                .SubstituteEquivalents(Sec2MinusOne, Tan2, 1)
                 .SubstituteEquivalents(Csc2MinusOne, Cot2, 0)
                 .SubstituteEquivalents(Csc2MinusOne, Cot2, 1)
                 .SubstituteEquivalents(Sec2MinusTan2, Constant.One, 0)
@@ -203,7 +203,7 @@ namespace Solver2.Operators.BinaryOperators
                 }
                 string[] nhB = { Solver.Temp.Item1, Solver.Temp.Item2, Solver.Temp.Item3 };
                 tmpA = Node.RemoveParens(tmpA);
-                if ((tmpA != null && tmpA[0] == nhB[0][0] && tmpA[tmpA.Length - 1] == nhB[0][1] && tmpA.Count(c => c == nhB[0][1]) > tmpA.Count(c => c == nhB[0][0])) || (tmpA[0] == nhB[1][0] && tmpA[tmpA.Length - 1] == nhB[1][1] && tmpA.Count(c => c == nhB[1][1]) > tmpA.Count(c => c == nhB[1][0])) || (tmpA[0] == nhB[2][0] && tmpA[tmpA.Length - 1] == nhB[2][1] && tmpA.Count(c => c == nhB[2][1]) > tmpA.Count(c => c == nhB[2][0])))
+                if (tmpA != null && ((tmpA[0] == nhB[0][0] && tmpA[tmpA.Length - 1] == nhB[0][1] && tmpA.Count(c => c == nhB[0][1]) > tmpA.Count(c => c == nhB[0][0])) || (tmpA[0] == nhB[1][0] && tmpA[tmpA.Length - 1] == nhB[1][1] && tmpA.Count(c => c == nhB[1][1]) > tmpA.Count(c => c == nhB[1][0])) || (tmpA[0] == nhB[2][0] && tmpA[tmpA.Length - 1] == nhB[2][1] && tmpA.Count(c => c == nhB[2][1]) > tmpA.Count(c => c == nhB[2][0]))))
                     tmpA = Node.RemoveParens(tmpA);
             }
             if (LeftChild is Addition)
@@ -219,7 +219,7 @@ namespace Solver2.Operators.BinaryOperators
                 (rightText.StartsWith(" ") ? (leftText
                 + ((LeftChild as Solver2.Factors.Constant != null || RightChild as Solver2.Factors.Constant != null) ? "" : " ") + "+" + rightText)
                 : (leftText
-                + ((LeftChild as Solver2.Factors.Constant != null || RightChild as Solver2.Factors.Constant != null) ? "" : " ") + " + " + rightText)));
+                + ((LeftChild as Solver2.Factors.Constant != null || RightChild as Solver2.Factors.Constant != null) ? "" : " ") + "+ " + rightText)));
         }
     }
 }

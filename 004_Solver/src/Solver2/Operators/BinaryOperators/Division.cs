@@ -24,10 +24,8 @@ namespace Solver2.Operators.BinaryOperators
 
         internal override RationalNumber EvaluateRationals()
         {
-            // A divisor that is not a RationalNumber is cast to Exponentiation, so this throws for
-            // any other non-rational divisor.
-            return Divisor as RationalNumber == null ? Divisor.Base().EvaluateRationals() ^ BN.NeReciprocal((Divisor as Exponentiation).Exp().EvaluateRationals()) :
-                Dividend as RationalNumber == null ? Dividend.Base().EvaluateRationals() ^ BN.NeReciprocal((Dividend as Exponentiation).Exp().EvaluateRationals()) : Dividend.EvaluateRationals();
+            // Each side evaluates itself, whatever node it is.
+            return Dividend.EvaluateRationals() / Divisor.EvaluateRationals();
         }
 
         internal override BinaryOperation ReplaceBoth(Node lhn, Node rhn)
@@ -85,7 +83,7 @@ namespace Solver2.Operators.BinaryOperators
         /// </summary>
         internal override Node Expand()
         {
-            return !(Dividend is Addition) && Dividend != Constant.One ? this : ((Addition)(Dividend * ((Addition)((Division)(Divisor / Dividend))
+            return !(Dividend is Addition) && Dividend != Constant.One ? this : ((Addition)(Dividend * ((Addition)((Division)(Constant.One / Divisor))
                 .SubstituteEquivalents(DivisionReciprocalMatch, ((Exponentiation)DivisionReciprocalMatch).Exp().Reciprocal(), 0)
                 .SubstituteEquivalents(DivisionReciprocalMatch, ((Exponentiation)DivisionReciprocalMatch).Exp().Reciprocal(), 1)))
                 .Polynomialize().ExpandIgnorePolyError()).DistributeLeftOrRight();

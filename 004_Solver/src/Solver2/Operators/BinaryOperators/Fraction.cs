@@ -52,10 +52,10 @@ namespace Solver2.Operators.BinaryOperators
                                 new Addition(new Multiplication(a, c), new Multiplication(b, d)).Simplify(),
                                 new Addition(new Exponentiation(c, (Rational) 2), new Exponentiation(d, (Rational) 2))
                                     .Simplify()),
-                            Fraction.CreateAndSimplify(
+                            new Multiplication(Fraction.CreateAndSimplify(
                                 new Addition(new Multiplication(b, c), new Multiplication(new Negative(a), d)).Simplify
                                 (), new Addition(new Exponentiation(c, (Rational) 2), new Exponentiation(d, (Rational) 2))
-                                    .Simplify()), (Constant) Constant.I).Simplify();
+                                    .Simplify()), (Constant) Constant.I)).Simplify();
                 }, mo => CompoundOperStep.Factory(Node.Simplification, delegate
                 {
                     // These subexpressions are built once and reused, so the simplified result and
@@ -72,9 +72,9 @@ namespace Solver2.Operators.BinaryOperators
                     // the unsimplified a+bi form, then the original quotient as written.
                     return new AltStepNodes(new Addition(new Fraction(new Addition(numStep, numStep2).Simplify(),
                                     new Addition(denomStep, denomStep2).Simplify()),
-                                Fraction.CreateAndSimplify(new Addition(imStep, imStep2).Simplify(),
+                                new Multiplication(Fraction.CreateAndSimplify(new Addition(imStep, imStep2).Simplify(),
                                     new Addition(denomStep, denomStep2).Simplify()),
-                                (Constant) Constant.I).NoParenC(), Pair.Factory("Write in a+bi form", new Addition(
+                                (Constant) Constant.I)).NoParenC(), Pair.Factory("Write in a+bi form", new Addition(
                         new Fraction(new Addition(new Multiplication(a, c), new Multiplication(b, d)),
                             new Addition(new Exponentiation(c, (Rational) 2), new Exponentiation(d, (Rational) 2))),
                         new Multiplication(new Fraction(new Addition(imStep, imStep2),
@@ -118,11 +118,10 @@ namespace Solver2.Operators.BinaryOperators
         private static readonly Node TanTripleAnlgeStart =
             "\\tan(3x)".ToPattern();
         /// <summary>
-        /// The denominator 1 keeps this pattern in fraction form, so it can pair with csc(3x) under
-        /// Fraction.
+        /// csc(3x) in fraction form, so it can pair with csc(3x) under Fraction.
         /// </summary>
         private static readonly Node CscTripleAnlgeGoal = 
-            "\\frac{3\\csc(x) - 4\\csc(x)^3}{1}".ToPattern();
+            "\\frac{\\csc(x)^3}{3\\csc(x)^2 - 4}".ToPattern();
         private static readonly Node CscTripleAnlgeStart =
             "\\csc(3x)".ToPattern();
 

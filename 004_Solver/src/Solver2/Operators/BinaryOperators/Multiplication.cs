@@ -54,7 +54,7 @@ namespace Solver2.Operators.BinaryOperators
         /// </summary>
         /// <param name="leftChild">Left child</param>
         /// <param name="rightChild">Right child</param>
-        private static void FixSyntax(Node leftChild, Node rightChild, ref bool impliedOperator, ref bool impliedNegativeOne, ref bool leftChildParen, ref bool rightChildParen)
+        private static void FixSyntax(ref Node leftChild, ref Node rightChild, ref bool impliedOperator, ref bool impliedNegativeOne, ref bool leftChildParen, ref bool rightChildParen)
         {
             // FIX: X(-1): (ImpliedOperator == true) && (ImpliedNegativeOne == true)
             if (leftChild is NegativeOne && !(rightChild is Variable))
@@ -128,8 +128,8 @@ namespace Solver2.Operators.BinaryOperators
 
             // FIX: X - 1(R) -> -(X-R): (rightChild is Constant) && (NOT ImpliedOperator)
             {
-                // With an explicit operator and a sum on the right, the sum is rebuilt with the
-                // left operand in it and then negated. If the sum starts with a constant, it is
+                // With an explicit operator and a sum on the right, a copy of the sum is rebuilt with
+                // the left operand in it and then negated. If the sum starts with a constant, it is
                 // flipped first so that constant is the slot replaced.
                 Addition add = rightChild as Addition;
                 if (add != null && !impliedOperator)
@@ -138,12 +138,12 @@ namespace Solver2.Operators.BinaryOperators
                     if (add.LeftChild is Constant)
                     {
                         newNode = add.Flip();
-                        add.LeftChild = leftChild.Clone();
+                        ((BinaryOperation)newNode).RightChild = leftChild.Clone();
                     }
                     else
                     {
-                        newNode = add;
-                        add.RightChild = leftChild.Clone();
+                        newNode = add.Clone();
+                        ((BinaryOperation)newNode).RightChild = leftChild.Clone();
                     }
 
                     rightChild = new[] { NegativeOne, newNode }.Product();
@@ -153,24 +153,24 @@ namespace Solver2.Operators.BinaryOperators
             // FIX: X/Y * Z -> XZ/Y: (ImpliedOperator == false) && (leftChild is Fraction)
             {
                 // With an explicit operator, a fraction on the left is spread: its numerator
-                // becomes the left child, and its denominator is multiplied into the right child.
+                // becomes the left child, and the right child is divided by its denominator.
                 Fraction leftFrac = leftChild as Fraction;
                 if (leftFrac != null && !impliedOperator)
                 {
                     leftChild = leftFrac.LeftChild;
-                    rightChild = new[] { rightChild, leftFrac.RightChild }.Product();
+                    rightChild = new Fraction(rightChild, leftFrac.RightChild);
                 }
             }
 
             // FIX: X * Y/Z -> XY/Z: (ImpliedOperator == false) && (rightChild is Fraction)
             {
                 // Mirror case: a fraction on the right has its numerator folded into the left
-                // product, and its denominator becomes the right child.
+                // product, and the right child becomes one over its denominator.
                 Fraction rightFrac = rightChild as Fraction;
                 if (rightFrac != null && !impliedOperator)
                 {
                     leftChild = new[] { leftChild, rightFrac.LeftChild }.Product();
-                    rightChild = rightFrac.RightChild;
+                    rightChild = new Fraction(One, rightFrac.RightChild);
                 }
             }
         }

@@ -22,13 +22,13 @@ namespace Solver2.Operators.UnaryOperators
             [new Fraction(new Addition(Pi, new Fraction(Pi, new Constant(5))))] = new[] { One, new Addition(new Exponentiation(new[] { One, new Fraction(One, new Constant(5)) }.Sum(), new Fraction(One, Two)), One.Negate()).Product() }.Quotient(Two),
             [QuarterPi] = Radical.SqrtTwoOverTwo,
             [new Fraction(Pi, new Constant(3))] = new Fraction(One, Two),
-            [new Fraction(5.Constant() * Pi, 12.Constant())] = new[] { SqrtTwo, new Addition(Sqrt6, SqrtTwo.Negate()) }.Sum().Quotient(4.Constant()),
+            [new Fraction(5.Constant() * Pi, 12.Constant())] = new Addition(Sqrt6, SqrtTwo.Negate()).Quotient(4.Constant()),
             [new Fraction(5.Constant() * Pi, 6.Constant())] = new Fraction(SqrtThree.Negate(), Two),
             [HalfPi] = Zero,
             [new Fraction(2.Constant() * Pi, 3.Constant())] = new Fraction(One.Negate(), Two),
             [new Fraction(3.Constant() * Pi, 4.Constant())] = new[] { One.Negate(), Radical.SqrtTwoOverTwo }.Product(),
             [new Fraction(5.Constant() * Pi, 6.Constant())] = new[] { One.Negate(), new Fraction(SqrtThree, Two) }.Product(),
-            [new Fraction(11.Constant() * Pi, 12.Constant())] = new[] { One, Radical.SqrtTwoOverTwo, new Addition(Sqrt6, SqrtTwo.Negate()) }.Product(),
+            [new Fraction(11.Constant() * Pi, 12.Constant())] = new Addition(Sqrt6, SqrtTwo).Negate().Quotient(4.Constant()),
             [Pi] = One.Negate(),
             [new Fraction(7.Constant() * Pi, 6.Constant())] = new[] { One.Negate(), new Fraction(SqrtThree, Two) }.Product(),
             [new Fraction(5.Constant() * Pi, 4.Constant())] = Radical.SqrtTwoOverTwo.Negate(),
@@ -36,16 +36,16 @@ namespace Solver2.Operators.UnaryOperators
             [new Fraction(3.Constant() * Pi, 2.Constant())] = Zero,
             [new Fraction(5.Constant() * Pi, 3.Constant())] = new Fraction(One, Two),
             [new Fraction(7.Constant() * Pi, 4.Constant())] = new Fraction(Radical.SqrtTwo, Two),
-            [new Fraction(17.Constant() * Pi, 12.Constant())] = new[] { One, new Fraction(One, Four), new Exponentiation(Six, new Fraction(One, Two)), new Exponentiation(Two, new Fraction(Three, Two)).Negate() }.Product(),
+            [new Fraction(17.Constant() * Pi, 12.Constant())] = new Addition(SqrtTwo, Sqrt6.Negate()).Quotient(4.Constant()),
             [new Addition(Two * Pi)] = One,
-            [new Fraction(19.Constant() * Pi, 12.Constant())] = new[] { One, new Fraction(One, Four), new Exponentiation(Six, new Fraction(One, Two)), new Exponentiation(Two, new Fraction(Three, Two)) }.Sum()
+            [new Fraction(19.Constant() * Pi, 12.Constant())] = new Addition(Sqrt6, SqrtTwo.Negate()).Quotient(4.Constant())
         };
 
         /// <summary>
-        /// Pattern for Wild1 squared minus sin(Wild1) squared, one form of the double-angle
+        /// Pattern for cos(Wild1) squared minus sin(Wild1) squared, one form of the double-angle
         /// identity for cosine.
         /// </summary>
-        private static readonly Node CosSqrMinusSinSqr = new Addition(new Exponentiation(Constant.Wild1, Two), new Exponentiation(new Sin(Constant.Wild1), Two).Negate());
+        private static readonly Node CosSqrMinusSinSqr = new Addition(new Exponentiation(new Cos(Constant.Wild1), Two), new Exponentiation(new Sin(Constant.Wild1), Two).Negate());
 
         private static readonly Node CosTwo = new Exponentiation(Constant.Wild1, Two);
 

@@ -13,20 +13,20 @@ namespace Solver2.Operators.UnaryOperators
         private static readonly Dictionary<Node, Node> ExactValues = new Dictionary<Node, Node>
                                                                          {
                                                                              { 0 / 1, NegativeInfinity.Value },
-                                                                             { 1 / 4, 2 * Node.Sqrt(2) - 2 },
-                                                                             { 1 / 3, 3 / Node.Sqrt(3) },
-                                                                             { 1 / 2, 1 / Node.Sqrt(3) },
-                                                                             { 2 / 3, 1 / 3 * Node.Sqrt(3) },
-                                                                             { 3 / 4, -2 - 2 * Node.Sqrt(2) },
-                                                                             { 1 / 1, 1 },
-                                                                             { 5 / 4, 2 - 2 * Node.Sqrt(2) },
-                                                                             { 4 / 3, Node.Sqrt(3) },
-                                                                             { 3 / 2, 0 },
-                                                                             { 5 / 3, -1 / Node.Sqrt(3) },
-                                                                             { 7 / 6, 3 * Node.Sqrt(3) },
-                                                                             { 5 / 4, 2 + 2 * Node.Sqrt(2) },
-                                                                             { 1 / 1, PositiveInfinity.Value },
-                                                                             { 5 / 4, 2 - 2 * Node.Sqrt(2) },
+                                                                             { (Node)1 / 4, 1 },
+                                                                             { (Node)1 / 3, 1 / Node.Sqrt(3) },
+                                                                             { (Node)1 / 2, 0 },
+                                                                             { (Node)2 / 3, -1 / Node.Sqrt(3) },
+                                                                             { (Node)3 / 4, -1 },
+                                                                             { 1 / 1, NegativeInfinity.Value },
+                                                                             { (Node)5 / 4, 1 },
+                                                                             { (Node)4 / 3, 1 / Node.Sqrt(3) },
+                                                                             { (Node)3 / 2, 0 },
+                                                                             { (Node)5 / 3, -1 / Node.Sqrt(3) },
+                                                                             { (Node)7 / 6, Node.Sqrt(3) },
+                                                                             { (Node)7 / 4, -1 },
+                                                                             { 2 / 1, PositiveInfinity.Value },
+                                                                             { (Node)11 / 6, -Node.Sqrt(3) },
                                                                          };
 
         /// <summary>
@@ -34,7 +34,7 @@ namespace Solver2.Operators.UnaryOperators
         /// ParseEquation here surfaces as TypeInitializationException, and Cot stays unusable for
         /// the rest of the application domain.
         /// </summary>
-        private static readonly Node CotDoubleAnlgeGoal = Parser.Parser.ParseEquation("cot(2A)=((2*cot(A))/(cot(A)^2-1))");
+        private static readonly Node CotDoubleAnlgeGoal = Parser.Parser.ParseEquation("cot(2A)=((cot(A)^2-1)/(2*cot(A)))");
 
         /// <summary>
         /// Holds the same text as the left side of CotDoubleAnlgeGoal; edit the two together so

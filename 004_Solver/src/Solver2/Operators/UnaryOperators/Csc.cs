@@ -13,27 +13,27 @@ namespace Solver2.Operators.UnaryOperators
         private static readonly Dictionary<Node, Node> ExactValues = new Dictionary<Node, Node>
                                                                             {
                                                                                                      { 0 / 1, NegativeInfinity.Value },
-                                                                                                     { 1 / 4, Node.Sqrt(4 + 2 * Node.Sqrt(2)) },
-                                                                                                     { 1 / 3, 1 },
-                                                                                                     { 1 / 2, Node.Sqrt(2) },
-                                                                                                     { 2 / 3, Node.Sqrt(3) },
-                                                                                                     { 3 / 4, Node.Sqrt(-4 - 2 * Node.Sqrt(2)) },
+                                                                                                     { (Node)1 / 4, Node.Sqrt(2) },
+                                                                                                     { (Node)1 / 3, 2 / Node.Sqrt(3) },
+                                                                                                     { (Node)1 / 2, 1 },
+                                                                                                     { (Node)2 / 3, 2 / Node.Sqrt(3) },
+                                                                                                     { (Node)3 / 4, Node.Sqrt(2) },
                                                                                                      { 1 / 1, NegativeInfinity.Value },
-                                                                                                     { 5 / 4, Node.Sqrt(5 + 2 * Node.Sqrt(2)) },
-                                                                                                     { 4 / 3, 2 / Node.Sqrt(3) },
-                                                                                                     { 3 / 2, NegativeInfinity.Value },
-                                                                                                     { 5 / 3, -2 / Node.Sqrt(3) },
-                                                                                                     { 7 / 6, 2 },
-                                                                                                     { 5 / 4, Node.Sqrt(5 + 2 * Node.Sqrt(2)) },
-                                                                                                     { 1 / 1, PositiveInfinity.Value },
-                                                                                                     { 5 / 4, Node.Sqrt(5 + 2 * Node.Sqrt(2)) },
+                                                                                                     { (Node)5 / 4, -Node.Sqrt(2) },
+                                                                                                     { (Node)4 / 3, -2 / Node.Sqrt(3) },
+                                                                                                     { (Node)3 / 2, -1 },
+                                                                                                     { (Node)5 / 3, -2 / Node.Sqrt(3) },
+                                                                                                     { (Node)7 / 6, -2 },
+                                                                                                     { (Node)7 / 4, -Node.Sqrt(2) },
+                                                                                                     { 2 / 1, PositiveInfinity.Value },
+                                                                                                     { (Node)11 / 6, -2 },
                                                                                                      };
 
         /// <summary>
         /// HalfCscSec and CscTwo are stored as whole equations with no separate Start field, unlike
         /// the pairs from CscTripleAnlgeGoal on.
         /// </summary>
-        private static readonly Node HalfCscSec = Parser.Parser.ParseEquation("csc(x/2)=2/sec(x)");
+        private static readonly Node HalfCscSec = Parser.Parser.ParseEquation("csc(x/2)=sqrt(2*sec(x)/(sec(x)-1))");
 
         private static readonly Node CscTwo = Parser.Parser.ParseEquation("csc(2x)=csc(x)*sec(x)/2");
 
@@ -41,7 +41,7 @@ namespace Solver2.Operators.UnaryOperators
         /// Field initializers run in textual order inside the type initializer; if any
         /// ParseEquation call throws, Csc fails with TypeInitializationException on first use.
         /// </summary>
-        private static readonly Node CscTripleAnlgeGoal = Parser.Parser.ParseEquation("csc(3A)=((cot(A)^3-3*cot(A))/(3*cot(A)^2-1))");
+        private static readonly Node CscTripleAnlgeGoal = Parser.Parser.ParseEquation("csc(3A)=(csc(A)^3/(3*csc(A)^2-4))");
 
         /// <summary>
         /// Same text as the left side of CscTripleAnlgeGoal; keep it in step when either string
@@ -53,7 +53,7 @@ namespace Solver2.Operators.UnaryOperators
 
         private static readonly Node CscOfSumStart = Parser.Parser.ParseEquation("csc(A+B)");
 
-        private static readonly Node CscOfDifferenceGoal = Parser.Parser.ParseEquation("csc(A-B)=(sec(A)*sec(B))/(tan(B)-tan(A))");
+        private static readonly Node CscOfDifferenceGoal = Parser.Parser.ParseEquation("csc(A-B)=(sec(A)*sec(B))/(tan(A)-tan(B))");
 
         private static readonly Node CscOfDifferenceStart = Parser.Parser.ParseEquation("csc(A-B)");
     }

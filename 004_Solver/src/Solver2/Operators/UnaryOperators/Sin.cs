@@ -13,27 +13,27 @@ namespace Solver2.Operators.UnaryOperators
         private static readonly Dictionary<Node, Node> ExactValues = new Dictionary<Node, Node>
                                                                          {
                                                                                                     { 0 / 1, 0 },
-                                                                                                    { 1 / 4, Node.Sqrt(2 - Node.Sqrt(2))/2 },
-                                                                                                    { 1 / 3, Node.Sqrt(6) / 4 - Node.Sqrt(2) / 4 },
-                                                                                                    { 1 / 2, 1 / Node.Sqrt(2) },
-                                                                                                    { 2 / 3, Node.Sqrt(6) / 4 + Node.Sqrt(2) / 4 },
-                                                                                                    { 3 / 4, Node.Sqrt(2 - Node.Sqrt(2)) / 2 },
-                                                                                                    { 1 / 1, -1 },
-                                                                                                    { 5 / 4, -Node.Sqrt(2 - Node.Sqrt(2)) / 2 },
-                                                                                                    { 4 / 3, -Node.Sqrt(6) / 4 + Node.Sqrt(2) / 4 },
-                                                                                                    { 3 / 2, -1 / Node.Sqrt(2) },
-                                                                                                    { 5 / 3, -Node.Sqrt(6) / 4 - Node.Sqrt(2) / 4 },
-                                                                                                    { 7 / 6, -1 / 2 },
-                                                                                                    { 5 / 4, -Node.Sqrt(2 - Node.Sqrt(2)) / 2 },
-                                                                                                    { 1 / 1, 1 },
-                                                                                                    { 5 / 4, -Node.Sqrt(2 - Node.Sqrt(2)) / 2 },
+                                                                                                    { (Node)1 / 4, Node.Sqrt(2) / 2 },
+                                                                                                    { (Node)1 / 3, Node.Sqrt(3) / 2 },
+                                                                                                    { (Node)1 / 2, 1 },
+                                                                                                    { (Node)2 / 3, Node.Sqrt(3) / 2 },
+                                                                                                    { (Node)3 / 4, Node.Sqrt(2) / 2 },
+                                                                                                    { 1 / 1, 0 },
+                                                                                                    { (Node)5 / 4, -Node.Sqrt(2) / 2 },
+                                                                                                    { (Node)4 / 3, -Node.Sqrt(3) / 2 },
+                                                                                                    { (Node)3 / 2, -1 },
+                                                                                                    { (Node)5 / 3, -Node.Sqrt(3) / 2 },
+                                                                                                    { (Node)7 / 6, -1 / (Node)2 },
+                                                                                                    { (Node)7 / 4, -Node.Sqrt(2) / 2 },
+                                                                                                    { 2 / 1, 0 },
+                                                                                                    { (Node)11 / 6, -1 / (Node)2 },
                                                                                                     };
 
         /// <summary>
         /// TwoSinCos and SinTwo are whole equations only; the triple, sum, difference and
         /// half-angle forms each add a Start field holding the left side alone.
         /// </summary>
-        private static readonly Node TwoSinCos = Parser.Parser.ParseEquation("sin(x^2)=2*sin(x)*cos(x)");
+        private static readonly Node TwoSinCos = Parser.Parser.ParseEquation("sin(2*x)=2*sin(x)*cos(x)");
 
         private static readonly Node SinTwo = Parser.Parser.ParseEquation("sin(2x)=2sin(x)*cos(x)");
 
@@ -57,7 +57,7 @@ namespace Solver2.Operators.UnaryOperators
 
         private static readonly Node SinOfDifferenceStart = Parser.Parser.ParseEquation("sin(x-y)");
 
-        private static readonly Node SinHalfAngleGoal = Parser.Parser.ParseEquation("sin(x/2)=-sqrt((1-cos(x))/2)");
+        private static readonly Node SinHalfAngleGoal = Parser.Parser.ParseEquation("sin(x/2)=sqrt((1-cos(x))/2)");
 
         private static readonly Node SinHalfAngleStart = Parser.Parser.ParseEquation("sin(x/2)");
     }

@@ -13,27 +13,27 @@ namespace Solver2.Operators.UnaryOperators
         private static readonly Dictionary<Node, Node> ExactValues = new Dictionary<Node, Node>
                                                                      {
                                                                                                 { 0 / 1, 0 },
-                                                                                                { 1 / 4, Node.Sqrt(3 - 2 * Node.Sqrt(2)) },
-                                                                                                { 1 / 3, -Node.Sqrt(3) },
-                                                                                                { 1 / 2, 1 },
-                                                                                                { 2 / 3, -1 / Node.Sqrt(3) },
-                                                                                                { 3 / 4, -Node.Sqrt(3 - 2 * Node.Sqrt(2)) },
+                                                                                                { (Node)1 / 4, 1 },
+                                                                                                { (Node)1 / 3, Node.Sqrt(3) },
+                                                                                                { (Node)1 / 2, PositiveInfinity.Value },
+                                                                                                { (Node)2 / 3, -Node.Sqrt(3) },
+                                                                                                { (Node)3 / 4, -1 },
                                                                                                 { 1 / 1, 0 },
-                                                                                                { 5 / 4, Node.Sqrt(3 - 2 * Node.Sqrt(2)) },
-                                                                                                { 4 / 3, Node.Sqrt(3) },
-                                                                                                { 3 / 2, PositiveInfinity.Value },
-                                                                                                { 5 / 3, -Node.Sqrt(3) },
-                                                                                                { 7 / 6, 1 / Node.Sqrt(3) },
-                                                                                                { 5 / 4, -Node.Sqrt(3 - 2 * Node.Sqrt(2)) },
-                                                                                                { 1 / 1, 0 },
-                                                                                                { 5 / 4, Node.Sqrt(3 - 2 * Node.Sqrt(2)) },
+                                                                                                { (Node)5 / 4, 1 },
+                                                                                                { (Node)4 / 3, Node.Sqrt(3) },
+                                                                                                { (Node)3 / 2, PositiveInfinity.Value },
+                                                                                                { (Node)5 / 3, -Node.Sqrt(3) },
+                                                                                                { (Node)7 / 6, 1 / Node.Sqrt(3) },
+                                                                                                { (Node)7 / 4, -1 },
+                                                                                                { 2 / 1, 0 },
+                                                                                                { (Node)11 / 6, -1 / Node.Sqrt(3) },
                                                                                                 };
 
         /// <summary>
         /// TwoTanOverOneMinusTanSqr and TanTwo are whole equations only; the triple, sum,
         /// difference and half-angle forms each add a Start field holding the left side alone.
         /// </summary>
-        private static readonly Node TwoTanOverOneMinusTanSqr = Parser.Parser.ParseEquation("tan(x^2)=(2*tan(x)/(1-tan(x)^2))");
+        private static readonly Node TwoTanOverOneMinusTanSqr = Parser.Parser.ParseEquation("tan(2*x)=(2*tan(x)/(1-tan(x)^2))");
 
         private static readonly Node TanTwo = Parser.Parser.ParseEquation("tan(2x)=2*tan(x)/(1-tan(x)^2)");
 
@@ -57,7 +57,7 @@ namespace Solver2.Operators.UnaryOperators
 
         private static readonly Node TanOfDifferenceStart = Parser.Parser.ParseEquation("tan(x-y)");
 
-        private static readonly Node TanHalfAngleGoal = Parser.Parser.ParseEquation("tan(x/2)=-(1-cos(x))/sin(x)");
+        private static readonly Node TanHalfAngleGoal = Parser.Parser.ParseEquation("tan(x/2)=(1-cos(x))/sin(x)");
 
         private static readonly Node TanHalfAngleStart = Parser.Parser.ParseEquation("tan(x/2)");
     }
