@@ -202,6 +202,7 @@ namespace Syvilin
         public void DrawArc(MWPen pPen, float pX, float pY, float pWidth, float pHeight, float pStartAngle, float pSweepAngle)
         {
             CGPoint center;
+            float startAngle = pStartAngle * ((float)Math.PI / 180);
 
             if (_SmoothingMode == MWSmoothingMode.None)
                 _Graphics.SetShouldAntialias(false);
@@ -216,11 +217,11 @@ namespace Syvilin
             center = new CGPoint(pX + pWidth / 2, pY + pHeight / 2);
 
             // Moving to the arc start keeps a line from the centre out of the stroke.
-            _Graphics.MoveTo(center.X + pWidth / 2 * (float)Math.Cos(pStartAngle * Math.PI / 180), center.Y + pWidth / 2 * (float)Math.Sin(pStartAngle * Math.PI / 180));
+            _Graphics.MoveTo(center.X + pWidth / 2 * (float)Math.Cos(startAngle), center.Y + pWidth / 2 * (float)Math.Sin(startAngle));
 
             // The context is flipped so Y grows downward, so increasing angles turn clockwise as the
             // sweep does; the arc ends at the start angle plus the sweep.
-            _Graphics.AddArc(center.X, center.Y, pWidth / 2, pStartAngle * ((float)Math.PI / 180), (pStartAngle + pSweepAngle) * ((float)Math.PI / 180), false);
+            _Graphics.AddArc(center.X, center.Y, pWidth / 2, startAngle, (pStartAngle + pSweepAngle) * ((float)Math.PI / 180), false);
 
             _Graphics.DrawPath(CGPathDrawingMode.Stroke);
         }

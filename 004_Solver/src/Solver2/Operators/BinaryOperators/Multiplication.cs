@@ -138,13 +138,12 @@ namespace Solver2.Operators.BinaryOperators
                     if (add.LeftChild is Constant)
                     {
                         newNode = add.Flip();
-                        ((BinaryOperation)newNode).RightChild = leftChild.Clone();
                     }
                     else
                     {
                         newNode = add.Clone();
-                        ((BinaryOperation)newNode).RightChild = leftChild.Clone();
                     }
+                    ((BinaryOperation)newNode).RightChild = leftChild.Clone();
 
                     rightChild = new[] { NegativeOne, newNode }.Product();
                 }
