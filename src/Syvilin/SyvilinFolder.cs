@@ -31,7 +31,6 @@ namespace Syvilin
 		{
 			DataSvcClient svc = new DataSvcClient();
 			var completed = false;
-			SyvilinFolder iu;
 
 			this.CRUDtype = CRUDtype.Update;
 			if(this.MWfolderID < 1)
@@ -42,8 +41,7 @@ namespace Syvilin
 			{
 				// A non-null result means the service accepted the save, so the object is marked
 				// Read; on a null result or a timeout it keeps Create or Update.
-				iu = (SyvilinFolder)e.Result;
-				if (iu != null)
+				if (e.Result != null)
 				{
 					this.CRUDtype =	CRUDtype.Read;
 				}
@@ -101,7 +99,7 @@ namespace Syvilin
 			svc.getFolderCompleted +=
 				(sender, e) =>
 				{
-					folder = (SyvilinFolder)e.Result;
+					folder = e.Result;
 					completed = true;
 				};
 			svc.getFolderAsync(plngID);
@@ -124,7 +122,7 @@ namespace Syvilin
 			svc.getAllFoldersByUserIDCompleted +=
 				(sender, e) =>
 				{
-					folders = (Collection<SyvilinFolder>)e.Result;
+					folders = e.Result;
 					completed = true;
 				};
 			svc.getAllFoldersByUserIDAsync(plngUserID, RefDataSvc.FolderTypes.Folder);
@@ -143,7 +141,7 @@ namespace Syvilin
 			svc.getAllFoldersByStudentIDCompleted +=
 				(sender, e) =>
 			{
-				folders = (Collection<SyvilinFolder>)e.Result;
+				folders = e.Result;
 				completed = true;
 			};
 			svc.getAllFoldersByStudentIDAsync(plngStudentID, RefDataSvc.FolderTypes.Folder);
@@ -166,7 +164,7 @@ namespace Syvilin
 			svc.getFoldersByUserIDCompleted +=
 				(sender, e) =>
 			{
-				folders = (Collection<SyvilinFolder>)e.Result;
+				folders = e.Result;
 				completed = true;
 			};
 			svc.getFoldersByUserIDAsync(plngUserID, (RefDataSvc.FolderTypes)System.Enum.Parse(typeof(RefDataSvc.FolderTypes), mode, true));
@@ -186,7 +184,7 @@ namespace Syvilin
 			svc.getFoldersByFolderIDCompleted +=
 				(sender, e) =>
 			{
-				folders = (Collection<SyvilinFolder>)e.Result;
+				folders = e.Result;
 				completed = true;
 			};
 			svc.getFoldersByFolderIDAsync(plngFolderID, RefDataSvc.FolderTypes.Folder);
@@ -206,7 +204,7 @@ namespace Syvilin
 			svc.getClassesByStudentIDCompleted +=
 				(sender, e) =>
 			{
-				folders = (Collection<SyvilinFolder>)e.Result;
+				folders = e.Result;
 				completed = true;
 			};
 			svc.getClassesByStudentIDAsync(plngStudentID);

@@ -35,7 +35,6 @@ namespace Syvilin
 		{
 			DataSvcClient svc = new DataSvcClient();
 			var completed = false;
-			SyvilinProblem iu;
 			
 			this.CRUDtype = CRUDtype.Update;
 			if(this.MWproblemID < 1)
@@ -49,10 +48,9 @@ namespace Syvilin
 			svc.saveProblemCompleted +=
 				(sender, e) =>
 				{
-					iu = (SyvilinProblem)e.Result;
 					// Only a non-null result switches the object to Read; otherwise it keeps
 					// Create or Update.
-					if (iu != null)
+					if (e.Result != null)
 					{
 						this.CRUDtype =	CRUDtype.Read;
 					}
@@ -92,7 +90,7 @@ namespace Syvilin
 			svc.getProblemCompleted +=
 				(sender, e) =>
 				{
-					problem = (SyvilinProblem)e.Result;
+					problem = e.Result;
 					completed = true;
 				};
 			svc.getProblemAsync(plngID);
@@ -113,7 +111,7 @@ namespace Syvilin
 			svc.getMobileProblemsByUserIDCompleted +=
 				(sender, e) =>
 				{
-					problems = (Collection<SyvilinProblem>)e.Result;
+					problems = e.Result;
 					completed = true;
 				};
 			svc.getMobileProblemsByUserIDAsync(plngUserID, 1, int.MaxValue);
@@ -134,7 +132,7 @@ namespace Syvilin
 			svc.getMobileProblemsByFolderIDCompleted +=
 				(sender, e) =>
 				{
-					problems = (Collection<SyvilinProblem>)e.Result;
+					problems = e.Result;
 					completed = true;
 				};
 			svc.getMobileProblemsByFolderIDAsync(plngFolderID, 1, int.MaxValue);
@@ -155,7 +153,7 @@ namespace Syvilin
 			svc.getMobileProblemsCountByUserIDCompleted +=
 				(sender, e) =>
 				{
-					count = (int)e.Result;
+					count = e.Result;
 					completed = true;
 				};
 			svc.getMobileProblemsCountByUserIDAsync(plngUserID);
@@ -175,7 +173,7 @@ namespace Syvilin
 			svc.getMobileProblemsCountByFolderIDCompleted +=
 				(sender, e) =>
 				{
-					count = (int)e.Result;
+					count = e.Result;
 					completed = true;
 				};
 			svc.getMobileProblemsCountByFolderIDAsync(plngFolderID);

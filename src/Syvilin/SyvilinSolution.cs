@@ -17,7 +17,6 @@ namespace Syvilin
 		{
 			DataSvcClient svc = new DataSvcClient();
 			var completed = false;
-			SyvilinSolution iu;
 
 			// An ID below 1 gets a new GUID and is sent as Create; otherwise as Update.
 			this.CRUDtype = CRUDtype.Update;
@@ -30,9 +29,8 @@ namespace Syvilin
 			svc.saveSolutionCompleted +=
 				(sender, e) =>
 			{
-				iu = (SyvilinSolution)e.Result;
 				// Only a non-null result switches the object to Read.
-				if (iu != null)
+				if (e.Result != null)
 				{
 					this.CRUDtype =	CRUDtype.Read;
 				}
@@ -54,7 +52,7 @@ namespace Syvilin
 			svc.getSolutionCompleted +=
 				(sender, e) =>
 			{
-				solution = (SyvilinSolution)e.Result;
+				solution = e.Result;
 				completed = true;
 			};
 			svc.getSolutionAsync(plngID);
@@ -73,7 +71,7 @@ namespace Syvilin
 			svc.getMobileSolutionsByUserIDCompleted +=
 				(sender, e) =>
 			{
-				solutions = (Collection<SyvilinSolution>)e.Result;
+				solutions = e.Result;
 				completed = true;
 			};
 			svc.getMobileSolutionsByUserIDAsync(plngUserID, 1, int.MaxValue);
@@ -92,7 +90,7 @@ namespace Syvilin
 			svc.getMobileSolutionsCountByUserIDCompleted +=
 				(sender, e) =>
 			{
-				count = (int)e.Result;
+				count = e.Result;
 				completed = true;
 			};
 			svc.getMobileSolutionsCountByUserIDAsync(plngUserID);

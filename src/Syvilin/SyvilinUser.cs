@@ -32,7 +32,6 @@ namespace Syvilin
 		{	
 			DataSvcClient svc = new DataSvcClient();
 			var completed = false;
-			SyvilinUser iu;
 
 			this.CRUDtype = CRUDtype.Update;
 			if(this.MWuserID < 1)
@@ -43,8 +42,7 @@ namespace Syvilin
 			svc.saveUserCompleted +=
 				(sender, e) =>
 			{
-				iu = (SyvilinUser)e.Result;
-				if (iu != null)
+				if (e.Result != null)
 				{
 					this.CRUDtype =	CRUDtype.Read;
 				}
@@ -100,7 +98,7 @@ namespace Syvilin
 			svc.getUserByIDCompleted +=
 				(sender, e) => 
 			{
-				user = (SyvilinUser) e.Result;
+				user = e.Result;
 				completed = true;
 			};
 			svc.getUserByIDAsync(plngMWuserID);
@@ -118,7 +116,7 @@ namespace Syvilin
 			svc.getUserByEmailCompleted +=
 				(sender, e) => 
 			{
-				user = (SyvilinUser) e.Result;
+				user = e.Result;
 				completed = true;
 			};
 			svc.getUserByEmailAsync(strEmail);
@@ -143,7 +141,7 @@ namespace Syvilin
 			svc.getUserByEmailPasswordCompleted +=
 			(sender, e) =>
 			{
-				user = (SyvilinUser)e.Result;
+				user = e.Result;
 				completed = true;
 			};
 			svc.getUserByEmailPasswordAsync(strEmail, strPassword);
@@ -197,7 +195,7 @@ namespace Syvilin
 			svc.getUserByFBIDCompleted +=
 				(sender, e) =>
 			{
-				user = (SyvilinUser)e.Result;
+				user = e.Result;
 				completed = true;
 			};
 			svc.getUserByFBIDAsync(System.Convert.ToInt64(FBID));
