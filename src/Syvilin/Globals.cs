@@ -140,12 +140,9 @@ namespace Syvilin
 
         public static void AddToKeychain(string username)
         {
-            Account account;
-            account = new Account();
+            Account account = new Account();
             account.Username = username;
-            AccountStore store;
-            store = AccountStore.Create();
-            store.Save(account, "Syvilin");
+            AccountStore.Create().Save(account, "Syvilin");
         }
 
         public static void register(int userid)

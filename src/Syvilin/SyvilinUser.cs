@@ -167,7 +167,7 @@ namespace Syvilin
 						// subscription is "Active", any other is "Expiring".
 						if (expdate.CompareTo(now) >= 0)
 						{
-						    if (System.Convert.ToBoolean(user.bRecurringSubscription) == true)
+						    if (user.bRecurringSubscription)
 						        status = "Active";
 						    else
 						        status = "Expiring";
