@@ -73,7 +73,7 @@ namespace Syvilin
 		{
 			// Removes the swipes added in initHeader and the store observers, when set, so they do
 			// not outlive the view.
-			witmp.SwipeManager.UnRegisterSwipe(this.View);
+			witmp.SwipeManger.UnRegisterSwipe(this.View);
 			if (productsObserver != null)
 				NSNotificationCenter.DefaultCenter.RemoveObserver (productsObserver);
 			if (purchasesObserver != null)
@@ -192,11 +192,11 @@ namespace Syvilin
 		{
 			// Triple Swipe Up.
 			ViewExtensions.SwipeClass tripleSwipeUp = witmp
-				.SwipeManager.RegisterSwipe(this.View, UISwipeGestureRecognizerDirection.Up);
+				.SwipeManger.RegisterSwipe(this.View, UISwipeGestureRecognizerDirection.Up);
 			
 			// Triple Swipe Right.
 			ViewExtensions.SwipeClass tripleSwipeRight = witmp
-				.SwipeManager.RegisterSwipe(this.View, UISwipeGestureRecognizerDirection.Right);
+				.SwipeManger.RegisterSwipe(this.View, UISwipeGestureRecognizerDirection.Right);
 		}
 		
 		private void setSubject(FireEventData arg)

@@ -7,7 +7,7 @@ namespace witmp
 	/// <summary>
 	/// Registers swipe gestures on views, one SwipeClass per view and direction.
 	/// </summary>
-	public static class SwipeManager
+	public static class SwipeManger
 	{
 		static Dictionary<UIView, Dictionary<UISwipeGestureRecognizerDirection, ViewExtensions.SwipeClass>> views =
 			new Dictionary<UIView, Dictionary<UISwipeGestureRecognizerDirection, ViewExtensions.SwipeClass>>();
