@@ -64,11 +64,9 @@ namespace Syvilin
         /// </summary>
         public MWColor(int pColor)
         {
-            int temp = (pColor >> 16);
-            _R = temp & 0x00ff;
-            temp = (pColor >> 8);
-            _G = temp & 0x00ff;
-            _B = (pColor & 0x00ff);
+            _R = (pColor >> 16) & 0x00ff;
+            _G = (pColor >> 8) & 0x00ff;
+            _B = pColor & 0x00ff;
         }
     }
 }

@@ -163,7 +163,7 @@ namespace Syvilin
             // Moves to the text origin and flips back so UIKit draws glyphs upright; the two calls
             // after drawing undo this in reverse order, which must match exactly or every later
             // draw is displaced.
-            _Graphics.TranslateCTM(pX, pY + (FontOffset - 0));
+            _Graphics.TranslateCTM(pX, pY + FontOffset);
             _Graphics.ScaleCTM(1, -1);	
 
             var newNSString = new NSString(pString);
@@ -272,7 +272,7 @@ namespace Syvilin
             _Graphics.FillRect(new CGRect(pX, pY, pWidth, pHeight));
         }
 
-        public void DrawBezier(MWPen pPen, float pX1, float PY1, float pX2, float PY2, float pX3, float pY3, float pX4, float pY4)
+        public void DrawBezier(MWPen pPen, float pX1, float pY1, float pX2, float pY2, float pX3, float pY3, float pX4, float pY4)
         {
             if (_SmoothingMode == MWSmoothingMode.None)
                 _Graphics.SetShouldAntialias(false);
@@ -281,8 +281,8 @@ namespace Syvilin
 
             _Graphics.SetStrokeColor(pPen.Color.R / 255.0f, pPen.Color.G / 255.0f, pPen.Color.B / 255.0f, 1.0f);
             _Graphics.SetLineWidth(pPen.Width);
-            _Graphics.MoveTo(pX1, PY1);
-            _Graphics.AddCurveToPoint(pX2, PY2, pX3, pY3, pX4, pY4);
+            _Graphics.MoveTo(pX1, pY1);
+            _Graphics.AddCurveToPoint(pX2, pY2, pX3, pY3, pX4, pY4);
             _Graphics.StrokePath();
         }
 
