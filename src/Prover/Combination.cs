@@ -145,7 +145,7 @@ namespace Prover
         /// Enumerates sorted sets built from the elements of enumer, recursing with each element as
         /// the pivot; enumer is read several times, so it must give the same sequence on each pass.
         /// </summary>
-        public static IEnumerable<SortedSet<T>> Caculate<T>(int n, int r, IEnumerable<T> enumer) where T : IComparable<T>
+        public static IEnumerable<SortedSet<T>> Calculate<T>(int n, int r, IEnumerable<T> enumer) where T : IComparable<T>
         {
             SortedSet<T> target = new SortedSet<T>();
 
@@ -177,7 +177,7 @@ namespace Prover
                         SortedSet<T> mine = new SortedSet<T>();
                         // The recursive call takes target as its source, so the element count
                         // given to it drives the depth.
-                        foreach (SortedSet<T> each in Caculate(n - target.Count - 1,
+                        foreach (SortedSet<T> each in Calculate(n - target.Count - 1,
                             target.Count, target))
                         {
                             mine.Add(add);
